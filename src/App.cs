@@ -1,0 +1,8 @@
+namespace WpfApplication8
+{
+    using System.Windows;
+
+    public partial class App : System.Windows.Application
+    {
+    }
+}
